@@ -16,7 +16,7 @@ public class AIPermissionDefinitionProvider : PermissionDefinitionProvider
     /// <param name="context">权限定义上下文，用于添加权限定义</param>
     public override void Define(IPermissionDefinitionContext context)
     {
-        var myGroup = context.AddGroup(AIPermissions.GroupName, L("Permission:AI"));
+        context.AddGroup(AIPermissions.GroupName, L("Permission:AI"));
     }
 
     private static LocalizableString L(string name)
